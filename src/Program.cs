@@ -36,7 +36,7 @@ class Program
         // app's account or those requests fail.
         app.UseStaticFiles(new StaticFileOptions()
         {
-            FileProvider = new Microsoft.Extensions.FileProviders.PhysicalFileProvider(@"\\fileserver.example\d$\EmailMarketing\im3"),
+            FileProvider = new Microsoft.Extensions.FileProviders.PhysicalFileProvider(app.Configuration["Im3Path"] ?? @"\\fileserver.example\d$\EmailMarketing\im3"),
             RequestPath = "/im3"
         });
 

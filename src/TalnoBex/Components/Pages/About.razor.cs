@@ -46,8 +46,8 @@ public class About : ComponentBase
         builder.AddAttribute(8, "id", "wrapper");
 
         builder.OpenComponent<Header1>(9);
-        // ActiveChoice tells the shared header which menu item to mark; this page passes About.
-        builder.AddComponentParameter(10, "ActiveChoice", Header1.enuChoice.About);
+        // ActiveChoice tells the shared header which menu item to mark; this page passes AboutUs.
+        builder.AddComponentParameter(10, "ActiveChoice", Header1.enuChoice.AboutUs);
         builder.CloseComponent();
         builder.AddMarkupContent(11, "\r\n\r\n  \r\n  ");
         // The whole body is emitted as raw markup, so it is not encoded and Blazor cannot diff

@@ -45,7 +45,7 @@ public class Contact : ComponentBase
         builder.AddAttribute(8, "id", "wrapper");
 
         builder.OpenComponent<Header1>(9);
-        builder.AddComponentParameter(10, "ActiveChoice", Header1.enuChoice.Contact);
+        builder.AddComponentParameter(10, "ActiveChoice", Header1.enuChoice.Nothing);
         builder.CloseComponent();
         builder.AddMarkupContent(11, "\r\n\r\n  \r\n  ");
         builder.AddMarkupContent(12, TitleMarkup);
