@@ -16,7 +16,7 @@ class Program
 
         // One GlobalService instance is shared by every request and circuit, so any state in it is
         // seen by all users.
-        builder.Services.AddSingleton<GlobalService>();
+        builder.Services.AddSingleton(new GlobalService { WebsiteName = "SyveNor", YearInFooter = System.DateTime.Now.Year });
 
         var app = builder.Build();
 

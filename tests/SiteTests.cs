@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Net;
 using System.Threading.Tasks;
@@ -31,7 +32,8 @@ public class SiteTests
         string html = await response.Content.ReadAsStringAsync();
 
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-        Assert.Contains("<title>" + title + " - ", html);
+        Assert.Contains("<title>" + title + " - SyveNor</title>", html);
+        Assert.Contains("2010 - " + DateTime.Now.Year + " All Rights Reserved", html);
         Assert.Contains("<header id=\"header\"", html);
         Assert.DoesNotContain("<Header1", html);
         if (current == null)
