@@ -32,6 +32,9 @@ class Program
 
         app.UseHttpsRedirection();
 
+        // The site's own files (the template's style sheets, scripts and pictures) come from wwwroot.
+        app.UseStaticFiles();
+
         // Files under the shared folder are served at /im3; the share must be reachable by the
         // app's account or those requests fail.
         app.UseStaticFiles(new StaticFileOptions()

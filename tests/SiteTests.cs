@@ -49,4 +49,12 @@ public class SiteTests
 
         Assert.Equal("from the share", await site.CreateClient().GetStringAsync("/im3/note.txt"));
     }
+
+    [Fact]
+    public async Task Site_root_serves_the_template_files()
+    {
+        var response = await site.CreateClient().GetAsync("/demos/movers/movers.css");
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+    }
 }

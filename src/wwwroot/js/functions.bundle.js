@@ -1,0 +1,1 @@
+/* Placeholder: the licensed site template's own file of this name replaces it. */
