@@ -4,6 +4,9 @@ using System.Net;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.DependencyInjection;
+using TalnoBex.Components.Services;
 using Xunit;
 
 namespace TalnoBex.Tests;
@@ -56,5 +59,17 @@ public class SiteTests
         var response = await site.CreateClient().GetAsync("/demos/movers/movers.css");
 
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+    }
+
+    [Fact]
+    public async Task Failed_request_gets_the_error_page()
+    {
+        var failing = site.WithWebHostBuilder(b => b.ConfigureTestServices(services =>
+            services.AddSingleton<GlobalService>(_ => throw new InvalidOperationException("broken"))));
+
+        var response = await failing.CreateClient().GetAsync("/about");
+
+        Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+        Assert.Contains("your request could not be completed", await response.Content.ReadAsStringAsync());
     }
 }
