@@ -47,6 +47,8 @@ class Program
         // protects.
         app.UseAntiforgery();
 
+        app.MapPost("/include/form.php", TalnoBex.Stubs.FormMail.Send);
+
         app.MapRazorComponents<App>()
             .AddInteractiveServerRenderMode();
 

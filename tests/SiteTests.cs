@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.IO;
 using System.Net;
 using System.Threading.Tasks;
@@ -6,6 +10,7 @@ using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Testing;
 using TalnoBex.Components.Services;
 using Xunit;
 
@@ -17,7 +22,8 @@ class Site : WebApplicationFactory<Program>
     public readonly string Im3Folder = Directory.CreateTempSubdirectory().FullName;
 
     protected override void ConfigureWebHost(IWebHostBuilder builder) =>
-        builder.UseEnvironment("Production").UseSetting("Im3Path", Im3Folder);
+        builder.UseEnvironment("Production").UseSetting("Im3Path", Im3Folder)
+            .ConfigureServices(services => services.AddFakeLogging());
 }
 
 public class SiteTests
@@ -71,5 +77,45 @@ public class SiteTests
 
         Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
         Assert.Contains("your request could not be completed", await response.Content.ReadAsStringAsync());
+    }
+
+    /// <summary>Posts the contact form's fields to the action that the contact page's form names.</summary>
+    static async Task<HttpResponseMessage> PostContactForm(HttpClient client, string name, string botcheck)
+    {
+        string page = await client.GetStringAsync("/contact");
+        string action = Regex.Match(page, "id=\"template-contactform\"[^>]*action=\"([^\"]*)\"").Groups[1].Value;
+        return await client.PostAsync(new Uri(new Uri(client.BaseAddress!, "/contact"), action), new FormUrlEncodedContent(new Dictionary<string, string>
+        {
+            ["template-contactform-name"] = name,
+            ["template-contactform-email"] = "ann@example.com",
+            ["template-contactform-service"] = "Support",
+            ["template-contactform-message"] = "Call <me>",
+            ["template-contactform-botcheck"] = botcheck,
+            ["template-contactform-submit"] = "submit",
+            ["prefix"] = "template-contactform-",
+        }));
+    }
+
+    static IEnumerable<string> Mails() =>
+        site.Services.GetFakeLogCollector().GetSnapshot().Select(r => r.Message).Where(m => m.StartsWith("Mail sent"));
+
+    [Fact]
+    public async Task Contact_form_is_mailed_and_answered()
+    {
+        var response = await PostContactForm(site.CreateClient(), "Ann Lee", "");
+        string html = await response.Content.ReadAsStringAsync();
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Contains("<li>name: Ann Lee</li><li>email: ann@example.com</li><li>service: Support</li><li>message: Call &lt;me&gt;</li></ul>", html);
+        Assert.Contains(Mails(), m => m.EndsWith("Subject: Message from the website\nname: Ann Lee\nemail: ann@example.com\nservice: Support\nmessage: Call <me>"));
+    }
+
+    [Fact]
+    public async Task Form_with_filled_botcheck_is_refused()
+    {
+        var response = await PostContactForm(site.CreateClient(), "Bot Name", "filled");
+
+        Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+        Assert.DoesNotContain(Mails(), m => m.Contains("Bot Name"));
     }
 }
