@@ -110,8 +110,7 @@ namespace TalnoBex.Components.Pages
             // This is markup, not text, so the entity is decoded by the browser and not shown
             // literally. The trailing space separates the fixed text from the year that follows.
             builder.AddMarkupContent(26, "\r\n            Copyright &copy; 2010 - ");
-            // The year goes through AddContent, so it is encoded as text. If it is null, the
-            // footer reads with nothing between the dash and the closing text.
+            // The year goes through AddContent, so it is encoded as text.
             builder.AddContent(27, gloService.YearInFooter);
             // The leading space keeps the year from running into the closing sentence.
             builder.AddMarkupContent(28, " All Rights Reserved by SyveNor LLC.\r\n          ");
